@@ -22,7 +22,7 @@ namespace LorsaDex.Diagnostics
 			List<string> lines = new List<string>();
 			string[] _lines = log_file_data.Split(new string[] { Environment.NewLine }, StringSplitOptions.None);
 
-			Regex timestamp_regex = new Regex(@"^\<\d{4}-\d\d-\d\d \d\d:\d\d:\d\d\> \((MESSAGE|WARNING|(ERROR\s{3}))\)");
+			Regex timestamp_regex = new Regex(@"^\<\d{4}-\d\d-\d\d \d\d:\d\d:\d\d\> \((MESSAGE|WARNING|(ERROR\s{2}))\)");
 
 			StringBuilder cur_line = new StringBuilder();
 			foreach (string line in _lines)

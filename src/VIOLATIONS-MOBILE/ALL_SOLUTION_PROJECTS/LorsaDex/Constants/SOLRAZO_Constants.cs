@@ -1,6 +1,4 @@
 using System;
-using LorsaDex.IssueRulesManager;
-using LorsaDex.Repo;
 
 namespace LorsaDex.Constants
 {
