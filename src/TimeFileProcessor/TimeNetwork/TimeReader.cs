@@ -167,6 +167,8 @@ namespace TIME.Workers.TimeNetwork {
               } );
             }
           }
+          else
+            TimeConnection.ConnectionOpen = false; // the connection was closed by Time
         }
         catch ( Exception e ) {
           SOLRAZOError.Throw( "Error reading data from Time network connection", e );
