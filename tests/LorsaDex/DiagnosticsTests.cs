@@ -1,7 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using LorsaDex.Diagnostics;
@@ -95,16 +99,54 @@ namespace LorsaDex.Tests {
 			handler.Remove();
 		}
 
-		[Fact]
-		public void AnsweringYesSendsTheReport() {
-			var handler = new MessageHandler(MessageDistributionLevel.APP);
-			answer = DialogResult.Yes;
-			CrashReporter.PromptAndReport(new InvalidOperationException("report me"));
+		static int FreePort() {
+			var listener = new TcpListener(IPAddress.Loopback, 0);
+			listener.Start();
+			int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+			listener.Stop();
+			return port;
+		}
 
-			// No crash-report server here: the attempt ends in the error that Report logs
-			var messages = Collect(handler, m => m.Any(x => x.Text.Contains("crash report")));
+		// Report's URL names the vendor's host: a proxy setting points it at this machine
+		static List<SOLRAZOMessage> ReportThroughProxy(int port, Exception e) {
+			var handler = new MessageHandler(MessageDistributionLevel.APP);
+			IWebProxy proxy = WebRequest.DefaultWebProxy;
+			WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", port);
+			try {
+				CrashReporter.PromptAndReport(e);
+			} finally {
+				WebRequest.DefaultWebProxy = proxy;
+			}
+			var messages = Collect(handler, m => m.Any(x => x.Text.Contains("rash report") || x.Text.Contains("rash Report")));
 			handler.Remove();
+			return messages;
+		}
+
+		[Fact]
+		public void AnsweringYesSendsTheReportToTheCrashReportServer() {
+			string reports = Path.Combine(Path.GetTempPath(), "lorsadex-tests", Guid.NewGuid().ToString("N"));
+			string server = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/crashreport/crashreport_server.py"));
+			int port = FreePort();
+			using (Process stand_in = Process.Start(new ProcessStartInfo("python3", "\"" + server + "\" " + port + " \"" + reports + "\"") { UseShellExecute = false, RedirectStandardOutput = true })) {
+				stand_in.StandardOutput.ReadLine();
+				answer = DialogResult.Yes;
+				var messages = ReportThroughProxy(port, new InvalidOperationException("report me + 100% & more"));
+				stand_in.Kill();
+
+				// Opening the report page afterwards fails under Mono 6.8 (see README), so the log's last word varies
+				Assert.NotEmpty(messages);
+				string report = File.ReadAllText(Directory.GetFiles(reports).Single());
+				Assert.Contains("Program: " + AppInfo.EntryAssembly.AssemblyTitle + Environment.NewLine + "Version: " + AppInfo.EntryAssembly.AssemblyVersion, report);
+				Assert.Contains("Exception: System.InvalidOperationException: report me + 100% & more", report);
+			}
+		}
+
+		[Fact]
+		public void AReportThatCannotBeSentIsLoggedAsAnError() {
+			answer = DialogResult.Yes;
+			var messages = ReportThroughProxy(FreePort(), new InvalidOperationException("nobody listens"));
 			Assert.Contains(messages, m => m.Type == MessageTypes.ERROR && m.Text.StartsWith("Error sending crash report"));
+			Assert.DoesNotContain(messages, m => m.Text == "Sending Crash Report");
 		}
 
 		[Fact]
