@@ -5,10 +5,10 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using LorsaDex.Diagnostics;
+using Tests;
 using Xunit;
 
 namespace LorsaDex.Tests {
@@ -99,14 +99,6 @@ namespace LorsaDex.Tests {
 			handler.Remove();
 		}
 
-		static int FreePort() {
-			var listener = new TcpListener(IPAddress.Loopback, 0);
-			listener.Start();
-			int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-			listener.Stop();
-			return port;
-		}
-
 		// Report's URL names the vendor's host: a proxy setting points it at this machine
 		static List<SOLRAZOMessage> ReportThroughProxy(int port, Exception e) {
 			var handler = new MessageHandler(MessageDistributionLevel.APP);
@@ -126,7 +118,7 @@ namespace LorsaDex.Tests {
 		public void AnsweringYesSendsTheReportToTheCrashReportServer() {
 			string reports = Path.Combine(Path.GetTempPath(), "lorsadex-tests", Guid.NewGuid().ToString("N"));
 			string server = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/crashreport/crashreport_server.py"));
-			int port = FreePort();
+			int port = Ports.Free();
 			using (Process stand_in = Process.Start(new ProcessStartInfo("python3", "\"" + server + "\" " + port + " \"" + reports + "\"") { UseShellExecute = false, RedirectStandardOutput = true })) {
 				stand_in.StandardOutput.ReadLine();
 				answer = DialogResult.Yes;
@@ -144,7 +136,7 @@ namespace LorsaDex.Tests {
 		[Fact]
 		public void AReportThatCannotBeSentIsLoggedAsAnError() {
 			answer = DialogResult.Yes;
-			var messages = ReportThroughProxy(FreePort(), new InvalidOperationException("nobody listens"));
+			var messages = ReportThroughProxy(Ports.Free(), new InvalidOperationException("nobody listens"));
 			Assert.Contains(messages, m => m.Type == MessageTypes.ERROR && m.Text.StartsWith("Error sending crash report"));
 			Assert.DoesNotContain(messages, m => m.Text == "Sending Crash Report");
 		}

@@ -2,22 +2,13 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
+using Tests;
 using Xunit;
 
 namespace TIME.Tests {
 	// The worker as a user runs it: TIME.exe in a folder of its own, with a settings file, as a process under Mono
 	public class WorkerProcessTests {
-		static int FreePort() {
-			var listener = new TcpListener(IPAddress.Loopback, 0);
-			listener.Start();
-			int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-			listener.Stop();
-			return port;
-		}
-
 		static Process StartWorker(string dir, int port) {
 			string bin = AppDomain.CurrentDomain.BaseDirectory;
 			foreach (string file in new[] { "TIME.exe", "LorsaDex.dll" })
@@ -50,7 +41,7 @@ namespace TIME.Tests {
 		[Fact]
 		public void StartsLogsThatTheFileMonitorRunsAndCreatesTheInputDirectory() {
 			string dir = NewDir();
-			using (Process worker = StartWorker(dir, FreePort())) {
+			using (Process worker = StartWorker(dir, Ports.Free())) {
 				WaitFor(() => Log(dir).Contains("File monitor is started"), 20);
 				worker.Kill();
 			}
@@ -61,7 +52,7 @@ namespace TIME.Tests {
 		[Fact]
 		public void LookupRequestsDroppedInAreAnsweredIntoTheAckAndROFiles() {
 			string dir = NewDir();
-			int port = FreePort();
+			int port = Ports.Free();
 			using (Process worker = StartWorker(dir, port)) {
 				// TIME is not up yet: the worker connects again after a pause
 				WaitFor(() => Log(dir).Contains("Error in Time network connection"), 20);
