@@ -27,10 +27,6 @@ namespace LorsaDex.IO {
 			return Array.ConvertAll(System.IO.Directory.GetFiles(info.FullName), file => new FilePath(file));
 		}
 
-		public override string ToString() {
-			return info.FullName;
-		}
-
 		public static implicit operator string(DirectoryPath directory) {
 			return directory.info.FullName;
 		}
