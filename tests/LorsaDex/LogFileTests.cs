@@ -103,6 +103,7 @@ namespace LorsaDex.Tests {
 			Assert.Equal("first " + tag, entries[0].Message.Trim());
 			Assert.Equal("second " + tag + Environment.NewLine + "more of second", entries[1].Message.Trim());
 			Assert.Equal(DateTime.Now.Date, entries[2].Timestamp.Date);
+			Assert.Empty(LogFileParser.ParseLogFile(""));
 		}
 	}
 }

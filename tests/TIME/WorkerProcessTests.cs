@@ -84,6 +84,7 @@ namespace TIME.Tests {
 			Assert.Contains("T1002,", Lines(Path.Combine(dir, "ROLookupResults.csv")).Single(l => l.Contains(",LES,\"SMITH, ROBERT\",04/12/1985,")));
 			Assert.Equal(new[] { "MNP123", "MN", "03/31/2027", "FORD", "OWN", "\"DOE" }, records[2].Skip(2).Take(2).Concat(new[] { records[2][5], records[2][7], records[2][12], records[2][13] }));
 			Assert.Equal(new[] { "IAP456,IA", "ILP789,IL", "MIP321,MI", "INP654,IN" }, records.Skip(3).Select(r => r[2] + "," + r[3]));
+			Assert.Equal("CHEV", records[5][7]);
 			Assert.Contains("(WARNING) Ticket T1009 has neither a valid plate nor a valid VIN, not sent to Time", Log(dir));
 		}
 	}

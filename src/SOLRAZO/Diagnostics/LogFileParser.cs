@@ -44,7 +44,7 @@ namespace LorsaDex.Diagnostics
 
 			foreach (string line in lines)
 			{
-				if (!string.IsNullOrEmpty(line))
+				if (!string.IsNullOrWhiteSpace(line))
 				{
 					LogFileEntry entry = new LogFileEntry();
 					entry.Timestamp = DateTime.ParseExact(line.Substring(1, 19), "yyyy-MM-dd HH:mm:ss", DateTimeFormatInfo.CurrentInfo);

@@ -938,7 +938,7 @@ namespace TIME.Workers.OutputFiles
                                 }
                                 if (styleMatch.Groups.Count > 2 && styleMatch.Groups[2].Success)
                                 {
-                                    result.Make = styleMatch.Groups[2].Value;
+                                    result.Make = styleMatch.Groups[2].Value.Trim();
                                 }
                                 if (styleMatch.Groups.Count > 4 && styleMatch.Groups[4].Success)
                                 {
