@@ -106,7 +106,7 @@ namespace TIME.Data
         public static bool IsValidDOTCodeForTimeCode(string dot_code, string time_code)
         {
             for (int i = 0; i < MAPPINGS.GetLength(0); i++)
-                if (MAPPINGS[i, 0] == time_code && MAPPINGS[i, 1] == dot_code)
+                if (MAPPINGS[i, 0] == dot_code && MAPPINGS[i, 1] == time_code)
                     return true;
 
             return false;

@@ -57,13 +57,11 @@ namespace TIME.Data
 					if (HasStreetA)
 						return StreetB;
 					else if (HasStreetB)
-						return StreetB;
-					else if (HasStreetC)
 						return StreetC;
 					else return string.Empty;
 				}
 			}
-			public string Street3 { get { return StreetC; } }
+			public string Street3 { get { return HasStreetA ? StreetC : string.Empty; } }
 
 			public string StateDescription { set {
 					switch (value)

@@ -130,6 +130,35 @@ namespace TIME.Tests {
 			Thread.Sleep(300);
 
 			Assert.Equal(new[] { "T5,,WI,,", "T6,ABC123,WI,PC," }, Lines("ro.csv").Select(l => Regex.Replace(l, @"^(\w+),[^,]*,([^,]*,[^,]*,[^,]*,[^,]*),.*$", "$1,$2")).OrderBy(l => l));
+			Assert.True(PlateTypeMappings.IsValidDOTCodeForTimeCode("AUT", "PC"));
+			Assert.False(PlateTypeMappings.IsValidDOTCodeForTimeCode("PC", "AUT"));
+		}
+
+		[Fact]
+		public void EachStreetLineAndEachLessorIsWrittenOnce() {
+			Read(() => Lines("ro.csv").Length == 2,
+				Switch.Packet(RESPONSE, "0173", "0001", "T1 PC", "WI0000000", "DOT ", "INP1   Plate: DEF456\rPLT1   NBR: DEF456  Type: AUT\rOWN1   1st: BROWN, ALICE\rOWN3b    SUITE 200\rOWN3c    PO BOX 9\r"),
+				Switch.Packet(RESPONSE, "0170", "0001", "T2", "WI0000000", "NLET", "RR.MI\r\r\r\r\rLIC;MIL777.\rREG\r05/31/2027\rALLY BANK LSR\rALLY LEASING TRUST LSR\rJONES, PAT LSE\r"
+					+ "400 CAPITOL AVE".PadRight(37) + "LANSING 48933\r"));
+
+			string[] rows = Lines("ro.csv").OrderBy(l => l).ToArray();
+			Assert.Equal(2, rows.Length);
+			Assert.Contains(",OWN,\"BROWN, ALICE\",,,SUITE 200,PO BOX 9,,,", rows[0]);
+			Assert.Contains(",LES,\"JONES, PAT\",,,400 CAPITOL AVE,,,LANSING,MI,48933,OWN,ALLY LEASING TRUST,", rows[1]);
+		}
+
+		[Fact]
+		public void APacketThatCannotBeReadIsLoggedAsAnError() {
+			byte[] short_packet = new byte[27 + 40];
+			short_packet[8] = 40;
+			short_packet[9] = RESPONSE;
+			var handler = new MessageHandler(MessageDistributionLevel.APP);
+			var messages = new List<SOLRAZOMessage>();
+
+			Read(() => { messages.AddRange(handler.PendingMessages); return messages.Any(m => m.Text.StartsWith("Error processing Time packet")); }, short_packet);
+			handler.Remove();
+
+			Assert.Contains(messages, m => m.Type == MessageTypes.ERROR && m.Text.StartsWith("Error processing Time packet" + Environment.NewLine + "System.ArgumentOutOfRangeException"));
 		}
 
 		[Fact]

@@ -165,6 +165,7 @@ namespace TIME.Workers.TimeNetwork {
               var process_task = Task.Run( () => {
                 ProcessTimePacket( time_packet );
               } );
+              process_task.ContinueWith( task => SOLRAZOError.Throw( "Error processing Time packet", task.Exception.InnerException ), TaskContinuationOptions.OnlyOnFaulted );
             }
           }
           else

@@ -143,7 +143,7 @@ namespace TIME.Workers.OutputFiles
                                 }
                                 if (user_data_plate_type != plate_type)
                                 {
-                                    if (PlateTypeMappings.IsValidDOTCodeForTimeCode(user_data_plate_type, plate_type))
+                                    if (PlateTypeMappings.IsValidDOTCodeForTimeCode(plate_type, user_data_plate_type))
                                     {
                                         // User data plate type is valid, and there is a mapping to the plate type in the DOT response.
                                         // Use the user data value in the result.
@@ -873,7 +873,7 @@ namespace TIME.Workers.OutputFiles
                                 return null;
                             }
 
-                            owner_name = packet.lines[i + 1].Trim();
+                            owner_name = packet.lines[++i].Trim();
                         }
 
                         // set lessee
