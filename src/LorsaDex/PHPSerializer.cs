@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Runtime.Serialization;
@@ -79,7 +80,7 @@ namespace LorsaDex {
 				}
 			}
 			if (obj is double) {
-				return "d:" + ((double)obj).ToString() + ";";
+				return "d:" + ((double)obj).ToString("R", CultureInfo.InvariantCulture) + ";";
 			}
 			if (obj is double?) {
 				double? val = (double?)obj;
@@ -90,7 +91,7 @@ namespace LorsaDex {
 				}
 			}
 			if (obj is decimal) {
-				return "d:" + ((decimal)obj).ToString() + ";";
+				return "d:" + ((decimal)obj).ToString(CultureInfo.InvariantCulture) + ";";
 			}
 			if (obj is decimal?) {
 				decimal? val = (decimal?)obj;
@@ -148,6 +149,15 @@ namespace LorsaDex {
 				sb.Append("}");
 				return sb.ToString();
 			}
+			if (obj is float) {
+				return "d:" + ((float)obj).ToString("R", CultureInfo.InvariantCulture) + ";";
+			}
+			if (obj is char) {
+				return serialize(obj.ToString());
+			}
+			if (obj is Enum || obj is long || obj is ulong || obj is uint || obj is short || obj is ushort || obj is byte || obj is sbyte) {
+				return "i:" + Convert.ToDecimal(obj).ToString(CultureInfo.InvariantCulture) + ";";
+			}
 			if (obj.GetType().IsSerializable) {
 				string retval;
 				using (var ms = new System.IO.MemoryStream()) {
@@ -184,7 +194,7 @@ namespace LorsaDex {
 					end = str.IndexOf(";", start);
 					string dRes = str.Substring(start, end - start);
 					pos += 3 + dRes.Length;
-					return Double.Parse(dRes);
+					return Double.Parse(dRes, CultureInfo.InvariantCulture);
 				case 's':
 					start = str.IndexOf(":", pos) + 1;
 					end = str.IndexOf(":", start);
@@ -194,7 +204,7 @@ namespace LorsaDex {
 						pos += 6 + tmp.Length;
 						return string.Empty;
 					}
-					if (len == encoding.GetByteCount(str.Substring(end + 2, len))) { // ascii
+					if (end + 2 + len <= str.Length && len == encoding.GetByteCount(str.Substring(end + 2, len))) { // ascii
 						string sRes = str.Substring(end + 2, len);
 						pos += 6 + tmp.Length + sRes.Length;
 						sRes = sRes.Replace("\r\n", "\n");
@@ -205,7 +215,7 @@ namespace LorsaDex {
 					int endPos = 0;
 					int count = 0;
 					for (int i = end + 2; i < str.Length; i++) {
-						int clen = UTF8Encoding.UTF8.GetByteCount(new char[] { str[i] });
+						int clen = char.IsSurrogate(str[i]) ? 2 : UTF8Encoding.UTF8.GetByteCount(new char[] { str[i] }); // a surrogate pair is 4 bytes
 						count++;
 						endPos += clen;
 						if (endPos == len)

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Xml;
 using LorsaDex.Diagnostics;
 using Xunit;
@@ -43,6 +44,8 @@ namespace LorsaDex.Tests {
 			mine.ThrowPrivateMessage(new SOLRAZOMessage("private " + tag));
 			mine.Close();
 			other.Close();
+			// once its worker has ended, a log's Flush and Close return at once
+			Assert.True(Task.Run(() => { mine.Flush(); mine.Close(); }).Wait(5000));
 
 			Assert.Contains("private " + tag, File.ReadAllText(Path.Combine(dir, "mine.txt")));
 			Assert.DoesNotContain(tag, File.ReadAllText(Path.Combine(dir, "other.txt")));
@@ -53,9 +56,12 @@ namespace LorsaDex.Tests {
 			string dir = TempDir();
 			string old_log = Path.Combine(dir, "old.txt");
 			string recent_log = Path.Combine(dir, "recent.txt");
+			string old_data = Path.Combine(dir, "old.csv");
 			File.WriteAllText(old_log, "old");
 			File.WriteAllText(recent_log, "recent");
+			File.WriteAllText(old_data, "not a log");
 			File.SetLastWriteTime(old_log, DateTime.Now.AddMonths(-2).AddDays(-2));
+			File.SetLastWriteTime(old_data, DateTime.Now.AddMonths(-2).AddDays(-2));
 			File.SetLastWriteTime(recent_log, DateTime.Now.AddMonths(-2).AddDays(2));
 
 			var log = new LogFile(Path.Combine(dir, "current.txt"), true);
@@ -65,6 +71,7 @@ namespace LorsaDex.Tests {
 
 			Assert.False(File.Exists(old_log));
 			Assert.True(File.Exists(recent_log));
+			Assert.True(File.Exists(old_data));
 		}
 
 		[Theory]

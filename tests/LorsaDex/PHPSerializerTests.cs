@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Threading;
 using Xunit;
 
 namespace LorsaDex.Tests {
@@ -12,6 +14,20 @@ namespace LorsaDex.Tests {
 			public bool paid = false;
 		}
 
+		enum Sizes : byte { LARGE = 2 }
+		enum Colors { RED = 3 }
+
+		// Runs the action under a culture that writes decimals with a comma
+		static void UnderCommaCulture(Action action) {
+			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+			Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+			try {
+				action();
+			} finally {
+				Thread.CurrentThread.CurrentCulture = culture;
+			}
+		}
+
 		[Fact]
 		public void SerializesScalarsArraysDictionariesAndSerializableObjects() {
 			Assert.Equal("s:5:\"hello\";", PHPSerializer.Serialize("hello"));
@@ -20,6 +36,9 @@ namespace LorsaDex.Tests {
 			Assert.Equal("a:2:{i:0;s:1:\"x\";i:1;i:7;}", PHPSerializer.Serialize(new object[] { "x", 7 }));
 			Assert.Equal("a:1:{s:3:\"key\";d:1.5;}", PHPSerializer.Serialize(new Dictionary<string, double> { { "key", 1.5 } }));
 			Assert.Equal("a:3:{s:6:\"number\";s:4:\"T100\";s:6:\"amount\";i:25;s:4:\"paid\";b:0;}", PHPSerializer.Serialize(new Ticket()));
+			Assert.Equal("i:5;i:-7;i:8;i:2;i:3;d:1.25;s:1:\"c\";", PHPSerializer.Serialize(5L) + PHPSerializer.Serialize((short)-7) + PHPSerializer.Serialize((byte)8)
+				+ PHPSerializer.Serialize(Sizes.LARGE) + PHPSerializer.Serialize(Colors.RED) + PHPSerializer.Serialize(1.25f) + PHPSerializer.Serialize('c'));
+			UnderCommaCulture(() => Assert.Equal("d:1.5;d:0.30000000000000004;d:2.75;", PHPSerializer.Serialize(1.5) + PHPSerializer.Serialize(0.1 + 0.2) + PHPSerializer.Serialize(2.75m)));
 		}
 
 		[Fact]
@@ -33,6 +52,9 @@ namespace LorsaDex.Tests {
 
 			Assert.Equal("h\u00e9llo", PHPSerializer.Deserialize("s:6:\"h\u00e9llo\";"));
 			Assert.Equal("a\r\nb", PHPSerializer.Deserialize("s:3:\"a\nb\";"));
+			Assert.Equal("\u00e9\u00e9\u00e9", PHPSerializer.Deserialize("s:6:\"\u00e9\u00e9\u00e9\";"));
+			Assert.Equal("\U0001F600", PHPSerializer.Deserialize("s:4:\"\U0001F600\";"));
+			UnderCommaCulture(() => Assert.Equal(2.25, PHPSerializer.Deserialize("d:2.25;")));
 		}
 
 		[Fact]

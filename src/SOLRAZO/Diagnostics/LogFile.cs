@@ -40,6 +40,7 @@ namespace LorsaDex.Diagnostics
 		}
 
 		private readonly MessageHandler message_handler;
+		private readonly Thread worker_thread;
 
 		public LogFile()
 			: this(AppInfo.EntryAssembly.Name)
@@ -80,8 +81,8 @@ namespace LorsaDex.Diagnostics
 			WorkerThreadArgs worker_args = new WorkerThreadArgs();
 			worker_args.Handler = message_handler;
 			worker_args.Delay = TimeSpan.FromSeconds(1.0d);
-			Thread t = new Thread(new ParameterizedThreadStart(WorkerThread));
-			t.Start(worker_args);
+			worker_thread = new Thread(new ParameterizedThreadStart(WorkerThread));
+			worker_thread.Start(worker_args);
 		}
 
 		public LogFile(XmlElement xml) : this(xml, MessageDistributionLevel.APP) { }
@@ -110,8 +111,8 @@ namespace LorsaDex.Diagnostics
 			WorkerThreadArgs worker_args = new WorkerThreadArgs();
 			worker_args.Handler = message_handler;
 			worker_args.Delay = TimeSpan.FromSeconds(10.0d);
-			Thread t = new Thread(new ParameterizedThreadStart(WorkerThread));
-			t.Start(worker_args);
+			worker_thread = new Thread(new ParameterizedThreadStart(WorkerThread));
+			worker_thread.Start(worker_args);
 		}
 
 		public void WaitForStart()
@@ -154,7 +155,7 @@ namespace LorsaDex.Diagnostics
 			{
 				lock (flush_lock)
 				{
-					if (!flush)
+					if (!flush || !worker_thread.IsAlive)
 						break;
 				}
 				Thread.Sleep(10);
@@ -172,7 +173,7 @@ namespace LorsaDex.Diagnostics
 			{
 				lock (stop_lock)
 				{
-					if (!stop)
+					if (!stop || !worker_thread.IsAlive)
 						break;
 				}
 				Thread.Sleep(10);
@@ -312,7 +313,7 @@ namespace LorsaDex.Diagnostics
 					FileInfo file_info = (FileInfo)file;
 					try
 					{
-						if (file_info.LastWriteTime < date_to_delete)
+						if (file.Extension == current_log_file.Extension && file_info.LastWriteTime < date_to_delete)
 						{
 							file_info.Delete();
 							deleted++;
