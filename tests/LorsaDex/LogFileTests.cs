@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
-using System.Threading.Tasks;
 using System.Xml;
 using LorsaDex.Diagnostics;
 using Xunit;
@@ -45,7 +44,9 @@ namespace LorsaDex.Tests {
 			mine.Close();
 			other.Close();
 			// once its worker has ended, a log's Flush and Close return at once
-			Assert.True(Task.Run(() => { mine.Flush(); mine.Close(); }).Wait(5000));
+			var again = new Thread(() => { mine.Flush(); mine.Close(); }) { IsBackground = true };
+			again.Start();
+			Assert.True(again.Join(5000));
 
 			Assert.Contains("private " + tag, File.ReadAllText(Path.Combine(dir, "mine.txt")));
 			Assert.DoesNotContain(tag, File.ReadAllText(Path.Combine(dir, "other.txt")));
