@@ -131,32 +131,32 @@ namespace TIME.Data
 		public string PlateState = "WI";
 		public string PlateType;
 		public DateTime? RegExpDate;
-		private int? regex_month;
+		private int? reg_exp_month;
 		public int? RegExpMonth {
 			get {
 				if (RegExpDate.HasValue)
 					return RegExpDate.Value.Month;
 				else
-					return (regex_month == null ? null : regex_month);
+					return (reg_exp_month == null ? null : reg_exp_month);
 			}
 			set {
 				if (value < 1 || value > 12)
 					return;
 
-				regex_month = value;
-				if(regex_month != null && regex_year != null)
-					RegExpDate = new DateTime((int)regex_year, (int)regex_month, 1).AddMonths(1).AddMinutes(-1);
+				reg_exp_month = value;
+				if(reg_exp_month != null && reg_exp_year != null)
+					RegExpDate = new DateTime((int)reg_exp_year, (int)reg_exp_month, 1).AddMonths(1).AddMinutes(-1);
 			}
 		}
 
-		private int? regex_year;
+		private int? reg_exp_year;
 		public int? RegExpYear
 		{
 			get {
 				if (RegExpDate.HasValue)
 					return RegExpDate.Value.Year;
 				else
-					return (regex_year == null ? null : regex_year);
+					return (reg_exp_year == null ? null : reg_exp_year);
 			}
 			set {
 				if (value < 100)
@@ -165,9 +165,9 @@ namespace TIME.Data
 				if (value < 1900 || value > 2050)
 					return;
 
-				regex_year = value;
-				if (regex_month != null && regex_year != null)
-					RegExpDate = new DateTime((int)regex_year, (int)regex_month, 1).AddMonths(1).AddMinutes(-1);
+				reg_exp_year = value;
+				if (reg_exp_month != null && reg_exp_year != null)
+					RegExpDate = new DateTime((int)reg_exp_year, (int)reg_exp_month, 1).AddMonths(1).AddMinutes(-1);
 			}
 		}
 

@@ -17,10 +17,10 @@ namespace TIME.Workers.OutputFiles {
       if ( string.IsNullOrWhiteSpace( packet.user_data ) )
         return;
 
-      string plate_number = packet.user_data.Trim().Split( ' ' )[0].Trim();
+      string ticket_number = packet.user_data.Trim().Split( ' ' )[0].Trim();
 
       StringBuilder line = new StringBuilder();
-      line.Append( plate_number );
+      line.Append( ticket_number );
       line.Append( "," );
 
       switch ( packet.type ) {

@@ -126,18 +126,18 @@ namespace TIME.Workers.OutputFiles
                                 }
                                 break;
                             case "0173":
-                                string[] INP1_lines_TMP = GetLinesByWIDOTPrefix(packet.lines, "INP1");
-                                if (INP1_lines_TMP.Length == 0)
+                                string[] INP1_plate_lines = GetLinesByWIDOTPrefix(packet.lines, "INP1");
+                                if (INP1_plate_lines.Length == 0)
                                 {
                                     return null;
                                 }
-                                string temp_plate_nbr = ParseWIDOTFieldViaRegEx(INP1_lines_TMP[0], @"Plate: (\S+)");
+                                string input_plate_nbr = ParseWIDOTFieldViaRegEx(INP1_plate_lines[0], @"Plate: (\S+)");
                                 if (user_data_parts.Length < 2)
                                 {
                                     return null;
                                 }
                                 string user_data_plate_type = user_data_parts[1];
-                                if (temp_plate_nbr != plate_nbr)
+                                if (input_plate_nbr != plate_nbr)
                                 {
                                     continue;
                                 }
@@ -345,8 +345,8 @@ namespace TIME.Workers.OutputFiles
             {
                 return null;
             }
-            string state_treasury_api_code = packet.lines[0].Substring(3, 2);
-            switch (state_treasury_api_code)
+            string state_code = packet.lines[0].Substring(3, 2);
+            switch (state_code)
             {
                 case "MN":
                     return ParseNLETMNROLookupResult(packet);
