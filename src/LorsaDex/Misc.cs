@@ -38,12 +38,9 @@ namespace LorsaDex {
 		public static string StripChars(string source, char[] chars) {
 			StringBuilder sb = new StringBuilder(source.Length);
 
-			// Create a list of char for searching
-			char[] chars_to_remove = chars;
-
 			// Filter string content
 			foreach (char c in source.ToCharArray())
-				if (!ArrayEx.Exists(chars_to_remove, c))
+				if (!ArrayEx.Exists(chars, c))
 					sb.Append(c);
 
 			return sb.ToString();

@@ -301,8 +301,7 @@ namespace LorsaDex.Diagnostics
 		private void DeleteOldLogs(object arg)
 		{
 			DirectoryPath directory = arg as DirectoryPath;
-			DateTime date_to_delete_pre_convert = DateTime.Now.AddMonths(-DELETE_LOGS_OLDER_THAN_MONTHS);
-			DateTime date_to_delete = date_to_delete_pre_convert.Date;
+			DateTime date_to_delete = DateTime.Now.AddMonths(-DELETE_LOGS_OLDER_THAN_MONTHS).Date;
 
 			SOLRAZOMessage.Throw("Deleting old logs in \"" + directory.FullName + "\" older than " + date_to_delete.ToShortDateString());
 			int deleted = 0;

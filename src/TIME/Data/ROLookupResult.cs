@@ -137,7 +137,7 @@ namespace TIME.Data
 				if (RegExpDate.HasValue)
 					return RegExpDate.Value.Month;
 				else
-					return (reg_exp_month == null ? null : reg_exp_month);
+					return reg_exp_month;
 			}
 			set {
 				if (value < 1 || value > 12)
@@ -156,7 +156,7 @@ namespace TIME.Data
 				if (RegExpDate.HasValue)
 					return RegExpDate.Value.Year;
 				else
-					return (reg_exp_year == null ? null : reg_exp_year);
+					return reg_exp_year;
 			}
 			set {
 				if (value < 100)

@@ -12,7 +12,6 @@ using TIME.Workers.InputFiles;
 namespace TIME.Workers.TimeNetwork {
   class TimeConnection {
 
-    private const int TIME_PACKET_HEADER_LENGTH = 27;
     private const byte USER_TRANSACTION_MSG = 0x08;
     private const char END_OF_MESSAGE = '\x03';
     private static readonly TimeSpan RECONNECT_DELAY = TimeSpan.FromSeconds( 5 );
@@ -97,12 +96,12 @@ namespace TIME.Workers.TimeNetwork {
       message.Append( END_OF_MESSAGE );
 
       byte[] message_bytes = Encoding.ASCII.GetBytes( message.ToString() );
-      byte[] packet = new byte[TIME_PACKET_HEADER_LENGTH + message_bytes.Length];
+      byte[] packet = new byte[TimeResponsePacket.PACKET_HEADER_LENGTH + message_bytes.Length];
       byte[] length_bytes = BitConverter.GetBytes( message_bytes.Length );
       Array.Reverse( length_bytes );
       Array.Copy( length_bytes, 0, packet, 5, 4 );
       packet[9] = USER_TRANSACTION_MSG;
-      Array.Copy( message_bytes, 0, packet, TIME_PACKET_HEADER_LENGTH, message_bytes.Length );
+      Array.Copy( message_bytes, 0, packet, TimeResponsePacket.PACKET_HEADER_LENGTH, message_bytes.Length );
       return packet;
     }
 

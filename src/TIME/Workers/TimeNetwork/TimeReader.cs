@@ -227,7 +227,7 @@ namespace TIME.Workers.TimeNetwork {
         packet.block_number = int.Parse( userdataArea.Substring( 83, 2 ) );
         packet.total_blocks = int.Parse( userdataArea.Substring( 89, 2 ) );
 
-        packet.lines = userdataArea.Substring( 92 ).Split( '\r' ); // remains of body data
+        packet.lines = userdataArea.Substring( TimeResponsePacket.MESSAGE_HEADER_LENGTH ).Split( '\r' ); // remains of body data
 
       }
 
