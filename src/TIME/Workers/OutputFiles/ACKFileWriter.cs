@@ -43,9 +43,7 @@ namespace TIME.Workers.OutputFiles {
             Program.Configuration.ro_ack_file.AppendLine( line.ToString() );
             success = true;
           }
-#pragma warning disable CS0168 // Variable is declared but never used
-          catch ( Exception e ) {
-#pragma warning restore CS0168 // Variable is declared but never used
+          catch ( Exception ) {
             // keep trying until successful
             System.Threading.Thread.Sleep( 100 );
           }
