@@ -1,6 +1,6 @@
 namespace LorsaDex
 {
-    // Named by CachedValueCallback; nothing in this repository caches through it yet
+    // The cache that a CachedValueCallback is handed
     public class CachedValue<T>
     {
     }

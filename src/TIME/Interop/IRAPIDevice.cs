@@ -2,7 +2,7 @@ namespace System.Devices.Interop
 {
 	using System.Runtime.InteropServices;
 
-    // The device that IRAPISink is told of; nothing in this repository calls into it yet
+    // The device that IRAPISink is told of
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     internal interface IRAPIDevice
     {
