@@ -148,6 +148,14 @@ namespace TIME.Tests {
 		}
 
 		[Fact]
+		public void AnILAnswerThatEndsAtItsOwnerLineIsWritten() {
+			Read(() => Lines("ro.csv").Length == 1,
+				Switch.Packet(RESPONSE, "0170", "0001", "T1", "WI0000000", "NLET", "RR.IL\r\r\r\r\rLIC/ILQ3 LIS/IL\rSTA/ACTIVE\r  ISSUED 01012026\rILQ3 082027\rGARCIA, ANA"));
+
+			Assert.Contains("T1,", Lines("ro.csv").Single(l => l.Contains(",ILQ3,IL,,08/31/2027,") && l.Contains(",OWN,\"GARCIA, ANA\",")));
+		}
+
+		[Fact]
 		public void APacketThatCannotBeReadIsLoggedAsAnError() {
 			byte[] short_packet = new byte[27 + 40];
 			short_packet[8] = 40;
@@ -169,20 +177,26 @@ namespace TIME.Tests {
 				"\"T1\",\"ABC123\",\"WI\",\"2027\",\"AUT\",\"1HGCM82633A004352\",\"HOND\",\"2019\"",
 				"T2,XYZ9,MN,,PC",
 				"T3,short,line",
-				"T4,,WI,2027,,1M8GDM9AXKP042788,MCI" });
+				"T4,,WI,2027,,1M8GDM9AXKP042788,MCI",
+				"T5,CYC777,WI,2027,CYC,,\"HONDA, LTD\",2019" });
 			var handler = new MessageHandler(MessageDistributionLevel.APP);
 
+			// A file that cannot be read yet stays where it is for the next try
+			using (File.Open(file, FileMode.Open, FileAccess.Read, FileShare.None))
+				Assert.ThrowsAny<IOException>(() => ROLookupRequestParser.ProcessInputFile(new FilePath(file)));
+			Assert.True(File.Exists(file));
 			ROLookupRequestParser.ProcessInputFile(new FilePath(file));
 			ROLookupRequest[] requests = ROLookupRequestParser.GetLookupRequests();
 			SOLRAZOMessage[] messages = handler.PendingMessages;
 			handler.Remove();
 
-			Assert.Equal(new[] { "T1", "T2", "T4" }, requests.Select(r => r.TicketNumber));
+			Assert.Equal(new[] { "T1", "T2", "T4", "T5" }, requests.Select(r => r.TicketNumber));
 			Assert.Equal(new[] { "ABC123", "WI", "2027", "AUT", "1HGCM82633A004352", "HOND", "2019" },
 				new[] { requests[0].PlateNumber, requests[0].PlateState, requests[0].RegExpYear, requests[0].PlateType, requests[0].VIN, requests[0].Make, requests[0].Year });
 			Assert.Equal(new[] { DateTime.Now.Year.ToString(), "", "", "" }, new[] { requests[1].RegExpYear, requests[1].VIN, requests[1].Make, requests[1].Year });
 			Assert.Equal("PC", requests[0].GetTIMEPlateCode);
 			Assert.Equal(new[] { "", "" }, new[] { requests[2].Make, requests[2].Year });
+			Assert.Equal(new[] { "HONDA, LTD", "2019", "MC" }, new[] { requests[3].Make, requests[3].Year, requests[3].GetTIMEPlateCode });
 			Assert.Contains(messages, m => m.Type == MessageTypes.ERROR && m.Text.Contains("insufficient number of fields (minimum 5 expected): T3,short,line"));
 			Assert.False(File.Exists(file));
 			Assert.Matches(@"^WIDMV\.ROLookupRequests\.batch7\.\d{4}-\d\d-\d\d_\d\d-\d\d-\d\d-\d{3}\.csv$", Path.GetFileName(Directory.GetFiles(Path.Combine(dir, "Backups")).Single()));

@@ -48,7 +48,7 @@ namespace TIME.Data
 			{"NUR", "CV"},
 			{"ELK", "CV"},
 			{"BSA", "CV"},
-			{"CYC", "SD"},
+			{"CYC", "MC"},
 			{"TRT", "CV"},
 			{"HEG", "HE"},
 			{"HEM", "HE"},

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 using System.Threading;
 using TIME.Data;
 
@@ -25,7 +26,7 @@ namespace TIME.Workers.InputFiles
 
 						try
 						{
-							string[] fields = line.Split(',');
+							string[] fields = Regex.Split(line, ",(?=(?:[^\"]*\"[^\"]*\")*[^\"]*$)");
 							if (fields.Length < 5)
 								throw new InvalidDataException("Invalid data line, insufficient number of fields (minimum 5 expected): " + line);
 
@@ -72,10 +73,7 @@ namespace TIME.Workers.InputFiles
 
 				Thread.Sleep(TimeSpan.FromMinutes(5));
 			}
-			finally
-			{
-				File.Move(file, new LorsaDex.IO.FilePath(new LorsaDex.IO.DirectoryPath(file.Directory, "Backups", true), file.BaseName + "." + LorsaDex.IO.FilePaths.FileNameTimeStamp + file.Extension));
-			}
+			File.Move(file, new LorsaDex.IO.FilePath(new LorsaDex.IO.DirectoryPath(file.Directory, "Backups", true), file.BaseName + "." + LorsaDex.IO.FilePaths.FileNameTimeStamp + file.Extension));
 		}
 
 		private static readonly List<ROLookupRequest> lookup_requests = new List<ROLookupRequest>();

@@ -700,7 +700,7 @@ namespace TIME.Workers.OutputFiles
                         break;
                     case 1:
                         string owner_name_line = current_line;
-                        string next_line = disambig_lines[i + 1];
+                        string next_line = disambig_lines.Length > i + 1 ? disambig_lines[i + 1] : string.Empty;
                         bool next_line_lessee = false;
 
                         // The first name line is the lessee, if the next one is the owner and owner is an LSR
