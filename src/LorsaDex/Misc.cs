@@ -13,8 +13,8 @@ using LorsaDex.IO;
 namespace LorsaDex {
 	public class Misc {
 		public static decimal RoundUp(decimal number, int places) {
-			int divider = 10;
-			for (int i = 1; i < places; i++)
+			int divider = 1;
+			for (int i = 0; i < places; i++)
 				divider *= 10;
 
 			return Math.Ceiling(number * divider) / divider;
@@ -287,7 +287,7 @@ namespace LorsaDex {
 		// in a month, preceding and including day
 		public static int OrdinalOfDateInMonth(DateTime date) {
 			int ordinal = 1;
-			for (DateTime d = new DateTime(date.Year, date.Month, 1); d < date; d = d.AddDays(1)) {
+			for (DateTime d = new DateTime(date.Year, date.Month, 1); d < date.Date; d = d.AddDays(1)) {
 				if (d.DayOfWeek == date.DayOfWeek) {
 					ordinal++;
 				}

@@ -33,13 +33,13 @@ namespace LorsaDex {
 			
 			Hashtable table = Deserialize(str) as Hashtable;
 			if (table != null) {
-				foreach (string key in table.Keys) {
+				foreach (object key in table.Keys) {
 					if (table[key] == null)
-						dictOutput.Add(key, null);
+						dictOutput.Add(key.ToString(), null);
 					else if (table[key] is string)
-						dictOutput.Add(key, (string)table[key]);
+						dictOutput.Add(key.ToString(), (string)table[key]);
 					else
-						dictOutput.Add(key, ConvertEx.ChangeType<string>(table[key]));
+						dictOutput.Add(key.ToString(), ConvertEx.ChangeType<string>(table[key]));
 				}
 			}
 			
@@ -115,10 +115,10 @@ namespace LorsaDex {
 			}
 			if (obj is IDictionary) {
 				StringBuilder sb = new StringBuilder();
-				if (hashes.Contains(obj.GetHashCode())) {
+				if (hashes.Contains(obj)) {
 					return sb.Append("N;").ToString();
 				}
-				hashes.Add(obj.GetHashCode());
+				hashes.Add(obj);
 				IDictionary dictionary = (IDictionary)obj;
 				sb.Append("a:" + dictionary.Count + ":{");
 				foreach (object key in dictionary.Keys) {
@@ -126,14 +126,15 @@ namespace LorsaDex {
 					sb.Append(serialize(dictionary[key]));
 				}
 				sb.Append("}");
+				hashes.Remove(obj);
 				return sb.ToString();
 			}
 			if (obj is IEnumerable) {
 				StringBuilder sb = new StringBuilder();
-				if (hashes.Contains(obj.GetHashCode())) {
+				if (hashes.Contains(obj)) {
 					return sb.Append("N;").ToString();
 				}
-				hashes.Add(obj.GetHashCode());
+				hashes.Add(obj);
 				IEnumerable enumerable = (IEnumerable)obj;
 				int count = 0;
 				foreach (object val in enumerable) {
@@ -147,6 +148,7 @@ namespace LorsaDex {
 					index++;
 				}
 				sb.Append("}");
+				hashes.Remove(obj);
 				return sb.ToString();
 			}
 			if (obj is float) {

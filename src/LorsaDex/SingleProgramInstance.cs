@@ -14,10 +14,13 @@ namespace LorsaDex {
 			programinstance = new Mutex(false, app_name, out isnew);
 
 			if (!isnew) {
+				programinstance.Close();
 				throw new AlreadyRunningException();
 			}
 		}
 		public void Dispose() {
+			if (programinstance != null)
+				programinstance.Close();
 			programinstance = null;
 		}
 

@@ -62,6 +62,10 @@ namespace LorsaDex.Tests {
 			Assert.Equal(MessageBoxButtons.YesNo, shown[2].Buttons);
 			Assert.Same(e, shown[1].Source);
 			Assert.Equal("Handled", shown[3].Title);
+
+			// Taking the displayer away and then restoring the default one
+			SOLRAZOMessage.RegisterMessageDisplayer(null);
+			SOLRAZOMessage.RestoreDefaultMessageDisplayer();
 		}
 
 		[Fact]

@@ -47,6 +47,13 @@ namespace LorsaDex.Tests {
 			Assert.Equal(-1, Misc.CompareEndDates(jan, null));
 			Assert.Equal(5, Misc.NumberOfWeeksInMonth(2, 2024));
 			Assert.Equal(3, Misc.OrdinalOfDateInMonth(new DateTime(2024, 2, 15)));
+			Assert.Equal(3, Misc.OrdinalOfDateInMonth(new DateTime(2024, 2, 15, 9, 30, 0)));
+		}
+
+		[Fact]
+		public void RoundUpRoundsUpToTheGivenDecimalPlaces() {
+			Assert.Equal(1.3m, Misc.RoundUp(1.21m, 1));
+			Assert.Equal(2m, Misc.RoundUp(1.2m, 0));
 		}
 
 		[Fact]
@@ -87,7 +94,8 @@ namespace LorsaDex.Tests {
 		public void ASecondInstanceWhileTheFirstLivesThrows() {
 			var first = new SingleProgramInstance();
 			Assert.Throws<SingleProgramInstance.AlreadyRunningException>(() => new SingleProgramInstance());
-			GC.KeepAlive(first);
+			first.Dispose();
+			new SingleProgramInstance().Dispose();
 		}
 	}
 }

@@ -34,6 +34,8 @@ namespace LorsaDex.Tests {
 			Assert.Equal("s:3:\"a\nb\";", PHPSerializer.Serialize("a\r\nb"));
 			Assert.Equal("i:42;b:1;N;", PHPSerializer.Serialize(42) + PHPSerializer.Serialize(true) + PHPSerializer.Serialize(null));
 			Assert.Equal("a:2:{i:0;s:1:\"x\";i:1;i:7;}", PHPSerializer.Serialize(new object[] { "x", 7 }));
+			var shared = new[] { 1 };
+			Assert.Equal("a:2:{i:0;a:1:{i:0;i:1;}i:1;a:1:{i:0;i:1;}}", PHPSerializer.Serialize(new object[] { shared, shared }));
 			Assert.Equal("a:1:{s:3:\"key\";d:1.5;}", PHPSerializer.Serialize(new Dictionary<string, double> { { "key", 1.5 } }));
 			Assert.Equal("a:3:{s:6:\"number\";s:4:\"T100\";s:6:\"amount\";i:25;s:4:\"paid\";b:0;}", PHPSerializer.Serialize(new Ticket()));
 			Assert.Equal("i:5;i:-7;i:8;i:2;i:3;d:1.25;s:1:\"c\";", PHPSerializer.Serialize(5L) + PHPSerializer.Serialize((short)-7) + PHPSerializer.Serialize((byte)8)
@@ -64,6 +66,7 @@ namespace LorsaDex.Tests {
 			Assert.Equal("42", form["age"]);
 			Assert.Equal("False", form["admin"]);
 			Assert.Null(form["note"]);
+			Assert.Equal("b", PHPSerializer.DeserializeFormData("a:2:{i:1;s:1:\"a\";i:3;s:1:\"b\";}")["3"]);
 			Assert.Empty(PHPSerializer.DeserializeFormData("s:3:\"Bob\";"));
 		}
 	}

@@ -199,6 +199,7 @@ namespace TIME.Tests {
 			Assert.Equal(new[] { "HONDA, LTD", "2019", "MC" }, new[] { requests[3].Make, requests[3].Year, requests[3].GetTIMEPlateCode });
 			Assert.Contains(messages, m => m.Type == MessageTypes.ERROR && m.Text.Contains("insufficient number of fields (minimum 5 expected): T3,short,line"));
 			Assert.False(File.Exists(file));
+			Assert.False(new FilePath(file).InUse);
 			Assert.Matches(@"^WIDMV\.ROLookupRequests\.batch7\.\d{4}-\d\d-\d\d_\d\d-\d\d-\d\d-\d{3}\.csv$", Path.GetFileName(Directory.GetFiles(Path.Combine(dir, "Backups")).Single()));
 		}
 	}

@@ -135,6 +135,7 @@ namespace LorsaDex.Diagnostics
 			{
 				stop = true;
 			}
+			message_handler.Remove();
 		}
 
 		public void Start()

@@ -8,10 +8,11 @@ namespace LorsaDex.Diagnostics
 		public delegate DialogResult MessageDisplayer(string message, string title, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton, Exception source_exception);
 
 		private static MessageDisplayer _message_display = DefaultMessageDisplayer;
+		private static readonly object message_display_lock = new object();
 
 		public static void RegisterMessageDisplayer(MessageDisplayer message_display)
 		{
-			lock (_message_display)
+			lock (message_display_lock)
 			{
 				_message_display = message_display;
 			}
@@ -19,7 +20,7 @@ namespace LorsaDex.Diagnostics
 
 		public static void RestoreDefaultMessageDisplayer()
 		{
-			lock (_message_display)
+			lock (message_display_lock)
 			{
 				_message_display = DefaultMessageDisplayer;
 			}

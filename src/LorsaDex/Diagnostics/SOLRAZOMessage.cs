@@ -227,7 +227,7 @@ namespace LorsaDex.Diagnostics
 
 		public static DialogResult Show(string message, string title, Exception e, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton)
 		{
-			lock (_message_display)
+			lock (message_display_lock)
 			{
 				try
 				{

@@ -40,7 +40,7 @@ namespace LorsaDex.IO {
 					using (info.Open(FileMode.Open, FileAccess.ReadWrite, FileShare.None))
 						return false;
 				} catch (IOException) {
-					return true;
+					return File.Exists(info.FullName);
 				}
 			}
 		}
